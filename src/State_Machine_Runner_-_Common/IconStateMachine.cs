@@ -1,0 +1,4 @@
+namespace LorvaLin.StateMachine.Runtime.Common
+{
+    public class IconStateMachine;
+}
